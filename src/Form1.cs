@@ -188,8 +188,8 @@ namespace AeroLightSystems
         {
             _tip = comboBox1.SelectedItem.ToString();
             _H = _listaH[comboBoxH.SelectedIndex];
-            // The result is a fixed keyword, not the text box contents. _aliIndex is not read here
-            // and keeps its earlier value.
+            _aliIndex = toolStripComboBoxAlignments.SelectedIndex;
+            // The result is a fixed keyword, not the text box contents.
             _strResult = "STOP";
             Document doc = Autodesk.AutoCAD.ApplicationServices.
             Core.Application.DocumentManager.MdiActiveDocument;
@@ -201,6 +201,7 @@ namespace AeroLightSystems
         {
             _tip = comboBox1.SelectedItem.ToString();
             _H = _listaH[comboBoxH.SelectedIndex];
+            _aliIndex = toolStripComboBoxAlignments.SelectedIndex;
             _strResult = "NO_ENTRY";
             Document doc = Autodesk.AutoCAD.ApplicationServices.
             Core.Application.DocumentManager.MdiActiveDocument;

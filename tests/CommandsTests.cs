@@ -89,4 +89,28 @@ public class CommandsTests
         Assert.Equal(Prompt, Run("", form => { opened = true; form.Close(); }));
         Assert.False(opened);
     }
+
+    [Fact]
+    public void StopHandsBackTheChosenAlignment()
+    {
+        string output = Run("Alpha,Bravo\n", form =>
+        {
+            Field<ToolStripComboBox>(form, "toolStripComboBoxAlignments").SelectedItem = "Bravo";
+            Field<ToolStripItem>(form, "toolStripButtonSTOP").PerformClick();
+        });
+        Assert.Equal(Prompt + "\nVertical Signs, H = 0.4 m, alignment Bravo: STOP (Black on Yellow)", output);
+    }
+
+    [Fact]
+    public void NoEntryHandsBackTheChosenFacilityHeightAndAlignment()
+    {
+        string output = Run("Alpha,Bravo\n", form =>
+        {
+            Field<ToolStripComboBox>(form, "toolStripComboBoxAlignments").SelectedItem = "Bravo";
+            Field<ComboBox>(form, "comboBox1").SelectedItem = "Taxiway markings";
+            Field<ComboBox>(form, "comboBoxH").SelectedItem = "4.0 m";
+            Field<ToolStripItem>(form, "noEntryToolStripMenuItem").PerformClick();
+        });
+        Assert.Equal(Prompt + "\nTaxiway markings, H = 4 m, alignment Bravo: NO_ENTRY (Black on Yellow)", output);
+    }
 }
