@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using AeroLightSystems;
 using Xunit;
@@ -12,7 +13,7 @@ public class Form1Tests
     // The designer's controls are private fields of Form1; tests reach them by name.
     internal static T Field<T>(Form1 form, string name)
     {
-        return (T)typeof(Form1).GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+        return (T)typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
     }
 
     static Form1 Open(Form1 form)
