@@ -44,12 +44,13 @@ namespace AeroLightSystems
             textBox1.BackColor = System.Drawing.Color.Yellow;
             textBox1.ForeColor = System.Drawing.Color.Black;
 
-            if (aligns == null)
+            if (aligns == null || aligns.Length == 0)
                 aligns = new string[] { "Zulu" };
             foreach (string m in aligns)
                 toolStripComboBoxAlignments.Items.Add(m);
             // The list must hold at least one entry, because selecting index 0 of an empty list
-            // throws. A null argument is replaced by a single "Zulu" entry for this reason.
+            // throws. A null or empty argument is replaced by a single "Zulu" entry for this
+            // reason.
             toolStripComboBoxAlignments.SelectedIndex = 0;
             _aliIndex = 0;
             // Closing the dialog any way other than by an insert handler reports Cancel. The

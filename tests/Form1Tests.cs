@@ -77,13 +77,14 @@ public class Form1Tests
     }
 
     [Fact]
-    public void NullAlignmentsOfferZulu()
+    public void NullOrEmptyAlignmentsOfferZulu()
     {
-        using (var form = new Form1(null))
-        {
-            var alignments = Field<ToolStripComboBox>(form, "toolStripComboBoxAlignments");
-            Assert.Equal(new object[] { "Zulu" }, alignments.Items.Cast<object>());
-            Assert.Equal("Zulu", alignments.SelectedItem);
-        }
+        foreach (string[] aligns in new[] { null, new string[0] })
+            using (var form = new Form1(aligns))
+            {
+                var alignments = Field<ToolStripComboBox>(form, "toolStripComboBoxAlignments");
+                Assert.Equal(new object[] { "Zulu" }, alignments.Items.Cast<object>());
+                Assert.Equal("Zulu", alignments.SelectedItem);
+            }
     }
 }
