@@ -24,7 +24,7 @@ namespace AeroLightSystems
         /// "4.0 m", "2.0 m". For example, index 3 gives 4.0. Keep this array and the item list in
         /// the same order and length.
         /// </summary>
-        public double[] _listaH = new double[] { (double)0.400, (double)0.300, (double)0.200, (double)4.0, (double)2.0 };
+        public double[] _listaH = new double[] { 0.400, 0.300, 0.200, 4.0, 2.0 };
         public int _aliIndex = -1;  // alignment index
 
         /// <summary>
