@@ -192,8 +192,6 @@ namespace AeroLightSystems
             _aliIndex = toolStripComboBoxAlignments.SelectedIndex;
             // The result is a fixed keyword, not the text box contents.
             _strResult = "STOP";
-            Document doc = Autodesk.AutoCAD.ApplicationServices.
-            Core.Application.DocumentManager.MdiActiveDocument;
             this.DialogResult = DialogResult.OK;
             this.Close();
         }
@@ -204,8 +202,6 @@ namespace AeroLightSystems
             _H = _listaH[comboBoxH.SelectedIndex];
             _aliIndex = toolStripComboBoxAlignments.SelectedIndex;
             _strResult = "NO_ENTRY";
-            Document doc = Autodesk.AutoCAD.ApplicationServices.
-            Core.Application.DocumentManager.MdiActiveDocument;
             this.DialogResult = DialogResult.OK;
             this.Close();
         }
